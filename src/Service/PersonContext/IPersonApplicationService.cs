@@ -1,0 +1,29 @@
+using System;
+using System.ServiceModel;
+using System.ServiceModel.Web;
+using VallaLio.Seed.NLayer;
+using VallaLio.Seed.NLayer.ExceptionHandling;
+using VallaLio.Seed.NLayer.Service.Base;
+using VallaLio.Seed.NLayer.Service.Messages;
+using VallaLio.Solution.LoyaltyApplication.Service.BaseDto;
+
+namespace VallaLio.Solution.LoyaltyApplication.Service.PersonContext
+{
+    [ServiceContract]
+    internal interface IPersonApplicationService
+	{
+		[OperationContract]
+		PersonDto GetPerson(Guid id);
+		[OperationContract]
+		PersonDto GetPerson(string uidCode, string uidSerie);
+
+		 /// <summary>
+		 /// Only this person operation declares the business-rule fault, so only here can clients
+		 /// catch it as a typed FaultException.
+		 /// </summary>
+		 [OperationContract]
+		 [FaultContract(typeof(BusinessRulesFaultDetail))] 
+		 PersonDto ModifyPerson(PersonDto personInfo); 
+
+	}
+}
