@@ -1,4 +1,5 @@
 using VallaLio.Business.Membership.Service.BaseDto;
+using VallaLio.Solution.LoyaltyApplication.Infraestructure.Notification;
 
 namespace VallaLio.Solution.LoyaltyApplication.Infrastructure.Notification
 {

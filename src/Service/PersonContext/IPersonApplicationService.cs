@@ -1,10 +1,6 @@
 using System;
 using System.ServiceModel;
-using System.ServiceModel.Web;
-using VallaLio.Seed.NLayer;
 using VallaLio.Seed.NLayer.ExceptionHandling;
-using VallaLio.Seed.NLayer.Service.Base;
-using VallaLio.Seed.NLayer.Service.Messages;
 using VallaLio.Solution.LoyaltyApplication.Service.BaseDto;
 
 namespace VallaLio.Solution.LoyaltyApplication.Service.PersonContext

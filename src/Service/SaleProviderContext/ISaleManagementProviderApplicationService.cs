@@ -1,10 +1,6 @@
 using System;
-using VallaLio.Seed.NLayer;
 using System.ServiceModel;
-using System.ServiceModel.Web;
 using VallaLio.Seed.NLayer.ExceptionHandling;
-using VallaLio.Seed.NLayer.Service.Base;
-using VallaLio.Seed.NLayer.Service.Messages;
 
 namespace VallaLio.Solution.LoyaltyApplication.Service.SaleProviderContext
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using VallaLio.Solution.LoyaltyApplication.Service.BaseDto;
-using VallaLio.Seed.NLayer.Service.Base;
 
 namespace VallaLio.Solution.LoyaltyApplication.Service.SaleProviderContext
 {

@@ -1,5 +1,4 @@
 using System;
-using VallaLio.Seed.Core.Report;
 
 namespace VallaLio.Solution.LoyaltyApplication.Service.ReportContext.Dimension
 {

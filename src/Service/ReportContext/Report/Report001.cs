@@ -3,7 +3,6 @@ using System.Linq;
 using VallaLio.Solution.LoyaltyApplication.Service.ReportContext.Compose;
 using VallaLio.Solution.LoyaltyApplication.Service.ReportContext.Dimension;
 using VallaLio.Solution.LoyaltyApplication.Service.ReportContext.Measure;
-using VallaLio.Solution.LoyaltyApplication.Service.ReportContext.Service;
 
 namespace VallaLio.Solution.LoyaltyApplication.Service.ReportContext.Report
 {

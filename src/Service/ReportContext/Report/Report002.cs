@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using VallaLio.Seed.Core.Report;
 using VallaLio.Solution.LoyaltyApplication.Service.ReportContext.Dimension;
 using VallaLio.Solution.LoyaltyApplication.Service.ReportContext.Measure;
 using VallaLio.Solution.LoyaltyApplication.Service.ReportContext.Compose;

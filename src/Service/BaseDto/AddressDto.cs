@@ -1,0 +1,6 @@
+namespace VallaLio.Solution.LoyaltyApplication.Service.BaseDto
+{
+    public class AddressDto
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace VallaLio.Solution.LoyaltyApplication.Service.CustomerContext
+{
+    public class CustomerMovementsDto
+    {
+    }
+}

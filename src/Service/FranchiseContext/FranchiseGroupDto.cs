@@ -1,0 +1,6 @@
+namespace VallaLio.Solution.LoyaltyApplication.Service.FranchiseContext
+{
+    public class FranchiseGroupDto : FranchiseDto
+    {
+    }
+}

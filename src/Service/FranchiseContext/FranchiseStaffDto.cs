@@ -1,0 +1,9 @@
+using System;
+using VallaLio.Seed.NLayer.Application;
+
+namespace VallaLio.Solution.LoyaltyApplication.Service.FranchiseContext
+{
+    public class FranchiseStaffDto : EntityDto<Guid>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace VallaLio.Solution.LoyaltyApplication.Service.GroupContext
+{
+    public class GroupStaffSaveDto
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using VallaLio.Seed.NLayer.Application;
+
+namespace VallaLio.Solution.LoyaltyApplication.Service.LoggContext
+{
+    public class LoggDto : EntityDto<int>
+    {
+    }
+}
