@@ -17,10 +17,7 @@ namespace VallaLio.Solution.LoyaltyApplication.Service.CustomerContext
         [OperationContract]
         CustomerDto AddCustomer(CustomerAddDto customerInfo);
 
-        /// <summary>
-        /// Without an OperationContract attribute this method is not part of the service contract,
-        /// so remote clients cannot call it.
-        /// </summary>
+        [OperationContract]
         CustomerDto ModifyCustomer(CustomerDto customerInfo);
 
         [OperationContract]
@@ -29,7 +26,7 @@ namespace VallaLio.Solution.LoyaltyApplication.Service.CustomerContext
         /// <summary>
         /// Permite obtener un cliente a partir de su Uid
         /// </summary>
-        [OperationContract]
+        [OperationContract(Name="GetCustomerByUid")]
         CustomerDto GetCustomer(string uidCode, string uidSerie);
 
         [OperationContract]

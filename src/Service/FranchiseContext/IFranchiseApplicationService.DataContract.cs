@@ -62,9 +62,7 @@ namespace VallaLio.Solution.LoyaltyApplication.Service.FranchiseContext
         [OperationContract]
         int CountBranchOffice(ICollection<FilterInfo> filterInfo = null);
 
-        /// <summary>
-        /// Not marked as an operation, so it is absent from the service contract.
-        /// </summary>
+        [OperationContract]
         int CountFranchiseStaff(Guid franchiseGroupId, FilterInfo filterInfo = null);
 
         [OperationContract]
@@ -74,19 +72,19 @@ namespace VallaLio.Solution.LoyaltyApplication.Service.FranchiseContext
         BranchOfficeDto GetBranchOffice(Guid branchOfficeId);
 
         /// <summary>
-        /// Shares its name with the Guid overload and sets no Name, so both cannot be exposed under
-        /// WCF's unique-name rule.
+        /// WCF needs distinct operation names, so this overload is exposed as
+        /// GetBranchOfficeByGroupCode.
         /// </summary>
-        [OperationContract]
+        [OperationContract(Name="GetBranchOfficeByGroupCode")]
         BranchOfficeDto GetBranchOffice(string groupCode);
 
         [OperationContract]
         FranchiseStaffDto GetFranchiseStaff(Guid franchiseStaffId);
 
         /// <summary>
-        /// Overloads the Guid lookup with no Name either, so the same unique-name rule applies.
+        /// Exposed as GetFranchiseStaffByUid, beside the Guid lookup.
         /// </summary>
-        [OperationContract]
+        [OperationContract(Name="GetFranchiseStaffByUid")]
         FranchiseStaffDto GetFranchiseStaff(string uidCode, string uidSerie);  
 
         #endregion

@@ -33,9 +33,7 @@ namespace VallaLio.Solution.LoyaltyApplication.Service.GroupContext
         [OperationContract]
         GroupStaffDto ModifyGroupStaff(GroupStaffSaveDto groupStaffInfo);
 
-        /// <summary>
-        /// Not marked as an operation, so remote clients cannot reach it.
-        /// </summary>
+        [OperationContract]
         int CountGroupStaff(FilterInfo filterInfo = null);
 
         [OperationContract]

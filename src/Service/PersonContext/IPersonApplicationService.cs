@@ -10,7 +10,7 @@ namespace VallaLio.Solution.LoyaltyApplication.Service.PersonContext
 	{
 		[OperationContract]
 		PersonDto GetPerson(Guid id);
-		[OperationContract]
+		[OperationContract(Name="GetPersonByUid")]
 		PersonDto GetPerson(string uidCode, string uidSerie);
 
 		 /// <summary>

@@ -7,10 +7,6 @@ using VallaLio.Solution.LoyaltyApplication.Service.ReportContext.Report;
 
 namespace VallaLio.Solution.LoyaltyApplication.Service.ReportContext
 {
-    /// <summary>
-    /// No method here has an OperationContract attribute, so none is part of the contract as it
-    /// stands.
-    /// </summary>
     [ServiceContract]
     interface IReportApplicationService
     {
@@ -19,21 +15,28 @@ namespace VallaLio.Solution.LoyaltyApplication.Service.ReportContext
         /// <summary>
         /// Null dates leave that end of the range open.
         /// </summary>
+        [OperationContract]
         ReportCountCustomerByBranchOfficePlusTotalDto QueryCountCustomerByBranchOffice(Guid franchiseGroupId,
             DateTime? sinceDate, DateTime? toDate);
 
 
+        [OperationContract]
         ReportCountCustomerByFranchisePlusTotalDto QueryCountCustomerByFranchise(DateTime? sinceDate, DateTime? toDate);
 
 
+        [OperationContract]
         Report001 GetReport001(DateTimeOffset sinceDate, DateTimeOffset toDate);
 
+        [OperationContract]
         Report002 GetReport002(DateTimeOffset sinceDate, DateTimeOffset toDate, Guid? franchiseGroupId);
 
+        [OperationContract]
         Report003 GetReport003(DateTimeOffset sinceDate, DateTimeOffset toDate, Guid? franchiseGroupId);
 
+        [OperationContract]
         Report004 GetReport004(Guid? franchiseGroupId);
 
+        [OperationContract]
         Report005 GetReport005(Guid? franchiseGroupId);
 
 

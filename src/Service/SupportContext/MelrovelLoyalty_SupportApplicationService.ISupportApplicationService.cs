@@ -36,10 +36,10 @@ namespace VallaLio.Solution.LoyaltyApplication.Service.SupportContext
         [System.ServiceModel.OperationContractAttribute()]
         VallaLio.Solution.LoyaltyApplication.Service.BaseDto.PersonDto GetPerson(System.Guid id);
 
-        [System.ServiceModel.OperationContractAttribute()]
+        [System.ServiceModel.OperationContractAttribute(Name="GetPersonByUid")]
         VallaLio.Solution.LoyaltyApplication.Service.BaseDto.PersonDto GetPerson(string uidCode, string uidSerie);
         
-        [System.ServiceModel.OperationContractAttribute()]
+        [System.ServiceModel.OperationContractAttribute(Name="GetLocationByCode")]
         VallaLio.Solution.LoyaltyApplication.Service.BaseDto.LocationDto GetLocation(string code);
         
         /// <summary>
