@@ -15,8 +15,7 @@ namespace VallaLio.Solution.LoyaltyApplication.Tests
 {
     /// <summary>
     /// Serves SMTP on the port that the tests' app config names, and reads back what the notifier
-    /// sent there. One mail a test: the notifier leaves its SmtpClient undisposed, so the
-    /// connection stays open, and netDumbster serves one connection at a time.
+    /// sent there.
     /// </summary>
     public class EmailNotifierTests : IDisposable
     {
@@ -50,7 +49,7 @@ namespace VallaLio.Solution.LoyaltyApplication.Tests
             Assert.Equal("SmartLoyalty: Cambio de Contraseña", mail.Subject);
             Assert.StartsWith("Estimado/a \nAna Pérez", mail.TextBody.Replace("\r\n", "\n"));
             var link = Regex.Match(mail.TextBody, @"http://localhost:8080/Support/Account/PasswordConfirm\?t=([^&\s]+)&user=(\S+)");
-            Assert.True(TokenManager.DecodeToken(link.Groups[1].Value));
+            Assert.True(TokenManager.DecodeToken(WebUtility.UrlDecode(link.Groups[1].Value)));
             Assert.Equal(user.Id.ToString(), link.Groups[2].Value);
         }
 

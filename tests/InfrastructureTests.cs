@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
 using VallaLio.Seed.Cryptography;
 using VallaLio.Solution.LoyaltyApplication.Infraestructure.Notification;
 using VallaLio.Solution.LoyaltyApplication.Infrastructure;
@@ -9,13 +11,21 @@ namespace VallaLio.Solution.LoyaltyApplication.Tests
 {
     public class InfrastructureTests
     {
+        /// <summary>
+        /// A token signed with the tests' key that expired an hour ago, and one with a later date put
+        /// into a fresh token in place of its own.
+        /// </summary>
         [Fact]
-        public void TokenManagerAcceptsAFreshTokenOnly()
+        public void TokenManagerAcceptsAFreshTokenOfItsOwnOnly()
         {
-            var expired = BitConverter.GetBytes(DateTime.Today.AddDays(-3).ToBinary()).Concat(new byte[8]).ToArray();
+            var token = Convert.FromBase64String(TokenManager.CreateToken("ana@example.test", "FSPEREZ01"));
+            var expired = BitConverter.GetBytes(DateTime.UtcNow.AddHours(-1).ToBinary()).Concat(token.Skip(8).Take(8)).ToArray();
+            var forged = BitConverter.GetBytes(DateTime.UtcNow.AddDays(30).ToBinary()).Concat(token.Skip(8)).ToArray();
+            var key = Encoding.UTF8.GetBytes(Infrastructure.Notification.Settings.TokenKey);
 
-            Assert.True(TokenManager.DecodeToken(TokenManager.CreateToken("ana@example.test", "FSPEREZ01")));
-            Assert.False(TokenManager.DecodeToken(Convert.ToBase64String(expired)));
+            Assert.True(TokenManager.DecodeToken(Convert.ToBase64String(token)));
+            Assert.False(TokenManager.DecodeToken(Convert.ToBase64String(expired.Concat(HMACSHA256.HashData(key, expired)).ToArray())));
+            Assert.False(TokenManager.DecodeToken(Convert.ToBase64String(forged)));
         }
 
         [Theory]

@@ -16,31 +16,31 @@ namespace VallaLio.Solution.LoyaltyApplication.Infraestructure.Notification
         public static void RecoverPassword(UserDto user, string url)
         {
             var token = TokenManager.CreateToken(user.Email, user.UserName);
-            url = url + "/Support/Account/PasswordConfirm?t=" + token + "&user=" + user.Id;
+            url = url + "/Support/Account/PasswordConfirm?t=" + Uri.EscapeDataString(token) + "&user=" + user.Id;
             string message = Settings.RequireRecoverPasswordMessage + url
                              + " " + Settings.EspecifyToken + token;
-            SendEmailPlainText("Recuperar Contraseña", message);
+            SendEmailPlainText("Recuperar Contraseña", message, new[] { user.Email });
         }
 
         public static void ChangePassword(UserDto user)
         {
-            SendEmailPlainText("Recuperar Contraseña", Settings.SuccessRecoverPasswordMessage);
+            SendEmailPlainText("Recuperar Contraseña", Settings.SuccessRecoverPasswordMessage, new[] { user.Email });
         }
 
         public static void AccountConfirmed(UserDto user)
         {
-            SendEmailPlainText("Confirmación de datos", Settings.SuccessRequireAccountConfirm);
+            SendEmailPlainText("Confirmación de datos", Settings.SuccessRequireAccountConfirm, new[] { user.Email });
         }
 
         public static void ProfileChange(UserDto user)
         {
-            SendEmailPlainText("Confirmación de datos", Settings.RequireAccountConfirm);
+            SendEmailPlainText("Confirmación de datos", Settings.RequireAccountConfirm, new[] { user.Email });
         }
 
         public static void NewAccountCreated(UserDto user, string url)
         {
             var token = TokenManager.CreateToken(user.Email, user.UserName);
-            url = url + "/Support/Account/PasswordConfirm?t=" + token + "&user=" + user.Id;
+            url = url + "/Support/Account/PasswordConfirm?t=" + Uri.EscapeDataString(token) + "&user=" + user.Id;
             string message = Settings.FirstLoginMessage + url
                              + " " + Settings.EspecifyToken + token;
             SendEmailPlainText("Iniciar sesión por primera vez", message, new[] { user.Email });
@@ -78,11 +78,11 @@ namespace VallaLio.Solution.LoyaltyApplication.Infraestructure.Notification
                                                string[] cc = null, string[] bcc = null)
         {
             if (to == null) to = new[] { Settings.DefaultEmailTo };
-            var mail = new System.Net.Mail.MailMessage(Settings.SmtpUser, string.Join(",", to));
+            using var mail = new System.Net.Mail.MailMessage(Settings.SmtpUser, string.Join(",", to));
             mail.Body = body;
             mail.Subject = subject;
             mail.IsBodyHtml = false;
-            var client = new SmtpClient(Settings.SmtpServerHost, Settings.SmtpMailPort);
+            using var client = new SmtpClient(Settings.SmtpServerHost, Settings.SmtpMailPort);
             client.Credentials = new NetworkCredential(Settings.SmtpUser, Settings.SmtpPassword);
             client.EnableSsl = true;
 
@@ -116,10 +116,10 @@ namespace VallaLio.Solution.LoyaltyApplication.Infraestructure.Notification
                                           string[] cc = null, string[] bcc = null, LinkedResource[] resources = null, string plainBody = null)
         {
             if (to == null) to = new[] { Settings.DefaultEmailTo };
-            var mail = new MailMessage(Settings.SmtpUser, string.Join(",", to));
+            using var mail = new MailMessage(Settings.SmtpUser, string.Join(",", to));
             mail.Subject = subject;
             mail.IsBodyHtml = true;
-            var client = new SmtpClient(Settings.SmtpServerHost, Settings.SmtpMailPort);
+            using var client = new SmtpClient(Settings.SmtpServerHost, Settings.SmtpMailPort);
             client.Credentials = new System.Net.NetworkCredential(Settings.SmtpUser, Settings.SmtpPassword);
             client.EnableSsl = true;
 

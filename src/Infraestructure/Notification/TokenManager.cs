@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
 using VallaLio.Business.Membership.Service.BaseDto;
 
 namespace VallaLio.Solution.LoyaltyApplication.Infraestructure.Notification
@@ -8,29 +10,30 @@ namespace VallaLio.Solution.LoyaltyApplication.Infraestructure.Notification
     {
         /// <summary>
         /// Dado el email y un valor alternativo (userName)
-        /// devuelve una cadena con los valores {endate: fecha de expiración, emailHash: hash del email} encriptada.
+        /// devuelve una cadena con los valores {endate: fecha de expiración, emailHash: hash del email}
+        /// firmada con la clave "TokenKey" de la configuración.
         /// </summary>
         /// <param name="email"></param>
         /// <param name="alterValue"></param>
         /// <returns></returns>
         public static string CreateToken(string email, string alterValue)
         {
-            var endate = DateTime.Today;
+            var endate = DateTime.UtcNow;
 
-            var dateInBytes = BitConverter.GetBytes(endate.AddDays(1).ToBinary());
+            var dateInBytes = BitConverter.GetBytes(endate.AddHours(48).ToBinary());
             var emailHashInBytes = BitConverter.GetBytes(email.GetHashCode());
             var alterHashInBytes = BitConverter.GetBytes(alterValue.GetHashCode());
 
-            var composedBytes = dateInBytes.Concat(emailHashInBytes.Concat(alterHashInBytes));
+            var composedBytes = dateInBytes.Concat(emailHashInBytes.Concat(alterHashInBytes)).ToArray();
 
-            var token = Convert.ToBase64String(composedBytes.ToArray());
+            var token = Convert.ToBase64String(composedBytes.Concat(Sign(composedBytes)).ToArray());
 
             return token;
         }
 
         /// <summary>
         /// Dada una cadena con los valores {endate: fecha de expiración, emailHash: hash del email} comprueba
-        /// que la fecha de expiración sea válida.
+        /// su firma y que la fecha de expiración sea válida.
         /// </summary>
         public static bool DecodeToken(string token)
         {
@@ -39,13 +42,19 @@ namespace VallaLio.Solution.LoyaltyApplication.Infraestructure.Notification
                 var bytes = Convert.FromBase64String(token);
                 var tsint64 = BitConverter.ToInt64(bytes, 0);
                 var fecha = DateTime.FromBinary(tsint64);
-                return fecha >= DateTime.UtcNow.AddHours(-24);
+                return CryptographicOperations.FixedTimeEquals(Sign(bytes.Take(16).ToArray()), bytes.Skip(16).ToArray())
+                       && fecha >= DateTime.UtcNow;
             }
             catch (Exception)
             {
                throw new Exception("Código de seguridad inválido.");
             }
 
+        }
+
+        private static byte[] Sign(byte[] bytes)
+        {
+            return HMACSHA256.HashData(Encoding.UTF8.GetBytes(Infrastructure.Notification.Settings.TokenKey), bytes);
         }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using VallaLio.Business.Membership.Service.BaseDto;
 using VallaLio.Solution.LoyaltyApplication.Infraestructure.Notification;
 
@@ -9,7 +10,7 @@ namespace VallaLio.Solution.LoyaltyApplication.Infrastructure.Notification
 		{
 			var token = TokenManager.CreateToken(user.Email, user.UserName);
 
-			url += "/Support/Account/PasswordConfirm?t=" + token + "&user=" + user.Id;
+			url += "/Support/Account/PasswordConfirm?t=" + Uri.EscapeDataString(token) + "&user=" + user.Id;
 
 			var userNamePrefix = user.UserName.Substring(0, 2);
 			var userPrefix = userNamePrefix.ToUpper() == "GS" ? "al grupo Briredex" :

@@ -44,14 +44,14 @@ namespace VallaLio.Solution.LoyaltyApplication.Infrastructure.Notification
         {
             to = to ?? new[] { Settings.DefaultEmailTo };
 
-            var email = new MailMessage(Settings.DefaultEmailFrom, string.Join(",", to))
+            using var email = new MailMessage(Settings.DefaultEmailFrom, string.Join(",", to))
             {
                 Body = body,
                 Subject = subject,
                 IsBodyHtml = false
             };
 
-            var smtp = new SmtpClient(Settings.SmtpServerHost, Settings.SmtpMailPort)
+            using var smtp = new SmtpClient(Settings.SmtpServerHost, Settings.SmtpMailPort)
             {
                 EnableSsl = Settings.SmtpEnableSsl
             };
@@ -75,13 +75,13 @@ namespace VallaLio.Solution.LoyaltyApplication.Infrastructure.Notification
         {
             to = to ?? new[] { Settings.DefaultEmailTo };
 
-            var email = new MailMessage(Settings.DefaultEmailFrom, string.Join(",", to))
+            using var email = new MailMessage(Settings.DefaultEmailFrom, string.Join(",", to))
             {
                 Subject = subject,
                 IsBodyHtml = true,
             };
 
-            var smtp = new SmtpClient(Settings.SmtpServerHost, Settings.SmtpMailPort)
+            using var smtp = new SmtpClient(Settings.SmtpServerHost, Settings.SmtpMailPort)
             {
                 EnableSsl = Settings.SmtpEnableSsl
             };

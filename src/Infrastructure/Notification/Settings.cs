@@ -34,6 +34,11 @@ namespace VallaLio.Solution.LoyaltyApplication.Infrastructure.Notification
 			get { return ConfigurationManager.AppSettings["SmtpServerHost"]; }
 		}
 
+		public static string TokenKey
+		{
+			get { return ConfigurationManager.AppSettings["TokenKey"]; }
+		}
+
 		public static bool SmtpEnableSsl
 		{
 			get { bool enableSsl; bool.TryParse(ConfigurationManager.AppSettings["SmtpEnableSsl"], out enableSsl); return enableSsl; }
