@@ -82,7 +82,8 @@ namespace VallaLio.Solution.LoyaltyApplication.Service.FranchiseContext
         FranchiseStaffDto GetFranchiseStaff(Guid franchiseStaffId);
 
         /// <summary>
-        /// Exposed as GetFranchiseStaffByUid, beside the Guid lookup.
+        /// WCF needs distinct operation names, so this overload is exposed as
+        /// GetFranchiseStaffByUid.
         /// </summary>
         [OperationContract(Name="GetFranchiseStaffByUid")]
         FranchiseStaffDto GetFranchiseStaff(string uidCode, string uidSerie);  
