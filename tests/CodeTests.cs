@@ -1,5 +1,4 @@
 using System;
-using VallaLio.Seed.CodeTable;
 using VallaLio.Seed.NLayer.ExceptionHandling;
 using VallaLio.Solution.LoyaltyApplication.Code;
 using VallaLio.Solution.LoyaltyApplication.Code.Tables;
@@ -69,7 +68,7 @@ namespace VallaLio.Solution.LoyaltyApplication.Tests
             Assert.Equal("City.Cordoba", new CityTable().Cordoba.Code);
             Assert.Equal("State.Cordoba", new StateTable().Cordoba.Code);
             Assert.Equal("Country.Argentina", new CountryTable().Argentina.Code);
-            Assert.Equal("City", ((CodeItem)CodeConst.LocationType.City).Code);
+            Assert.Equal("City", CodeConst.LocationType.City.Code);
         }
     }
 }

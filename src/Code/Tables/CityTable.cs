@@ -10,7 +10,7 @@ namespace VallaLio.Solution.LoyaltyApplication.Code.Tables
     {
         public readonly CodeItem Cordoba = new CodeItem()
         {
-            Code = ((CodeItem)CodeConst.LocationType.City).Code + ".Cordoba",
+            Code = CodeConst.LocationType.City.Code + ".Cordoba",
             Name = "Córdoba"
         };
                                                 
@@ -19,13 +19,13 @@ namespace VallaLio.Solution.LoyaltyApplication.Code.Tables
         /// </summary>
         public readonly CodeItem CiudadAutonomaBsAs = new CodeItem()
         {
-            Code = ((CodeItem)CodeConst.LocationType.City).Code + ".CiudadAutonomaBsAs",
+            Code = CodeConst.LocationType.City.Code + ".CiudadAutonomaBsAs",
             Name = "Ciudad Autonoma de Buenos Aires"
         };
 
         public readonly CodeItem LaPlata = new CodeItem()
         {
-            Code = ((CodeItem)CodeConst.LocationType.City).Code + ".LaPlata",
+            Code = CodeConst.LocationType.City.Code + ".LaPlata",
             Name = "La Plata"
         };
     }

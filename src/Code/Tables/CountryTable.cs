@@ -9,19 +9,19 @@ namespace VallaLio.Solution.LoyaltyApplication.Code.Tables
     {
         public readonly CodeItem Argentina = new CodeItem()
         {
-            Code = ((CodeItem)CodeConst.LocationType.Country).Code + ".Argentina",
+            Code = CodeConst.LocationType.Country.Code + ".Argentina",
             Name = "Argentina"
         };
 
         public readonly CodeItem Uruguay = new CodeItem()
         {
-            Code = ((CodeItem)CodeConst.LocationType.Country).Code + ".Uruguay",
+            Code = CodeConst.LocationType.Country.Code + ".Uruguay",
             Name = "Uruguay"
         };
 
         public readonly CodeItem Chile = new CodeItem()
         {
-            Code = ((CodeItem)CodeConst.LocationType.Country).Code + ".Chile",
+            Code = CodeConst.LocationType.Country.Code + ".Chile",
             Name = "Chile"
         };
     }

@@ -11,19 +11,19 @@ namespace VallaLio.Solution.LoyaltyApplication.Code.Tables
         /// </summary>
         public readonly CodeItem Cordoba = new CodeItem()
         {
-            Code = ((CodeItem)CodeConst.LocationType.State).Code + ".Cordoba",
+            Code = CodeConst.LocationType.State.Code + ".Cordoba",
             Name = "Córdoba"
         };
 
         public readonly CodeItem BuenosAires = new CodeItem()
         {
-            Code = ((CodeItem)CodeConst.LocationType.State).Code + ".BuenosAires",
+            Code = CodeConst.LocationType.State.Code + ".BuenosAires",
             Name = "Buenos Aires"
         };
 
         public readonly CodeItem Tucuman = new CodeItem()
         {
-            Code = ((CodeItem)CodeConst.LocationType.State).Code + ".Tucuman",
+            Code = CodeConst.LocationType.State.Code + ".Tucuman",
             Name = "Tucumán"
         };
     }
