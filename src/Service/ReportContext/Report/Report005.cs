@@ -13,29 +13,29 @@ namespace VallaLio.Solution.LoyaltyApplication.Service.ReportContext.Report
         {
             // Inner join: point rows whose Id1 matches no branch office are dropped here, so they
             // never count toward a group total.
-            var register = Measures.PointsDue.Join(Dimensions.BranchOffice
-                                                 , ps => ps.Id1
-                                                 , j1 => j1.BranchOfficeId
-                                                 , (ps, j1) => new
-                                                 {
-                                                     FranchiseGroupId = j1.FranchiseGroupId,
-                                                     Value = ps.Value
-                                                 });
+            var franchiseGroupPoints = Measures.PointsDue.Join(Dimensions.BranchOffice
+                                                             , ps => ps.Id1
+                                                             , j1 => j1.BranchOfficeId
+                                                             , (ps, j1) => new
+                                                             {
+                                                                 FranchiseGroupId = j1.FranchiseGroupId,
+                                                                 Value = ps.Value
+                                                             });
 
             // Sums per franchise group; a group with no matched point rows gets no entry here and
             // so reports 0 below.
-            var agruped = register.GroupBy(c => c.FranchiseGroupId)
-                                  .Select(g => new
-                                  {
-                                      FranchiseGroupId = g.Key,
-                                      TotalFranchiseGroup = g.Sum(r => r.Value)
-                                  });
+            var franchiseGroupTotals = franchiseGroupPoints.GroupBy(c => c.FranchiseGroupId)
+                                                       .Select(g => new
+                                                       {
+                                                           FranchiseGroupId = g.Key,
+                                                           TotalFranchiseGroup = g.Sum(r => r.Value)
+                                                       });
 
             // Left joins keep every branch office, even one with no points. A branch matched by
             // two point rows yields two output rows, each carrying the same group total.
-            return Dimensions.BranchOffice.GroupJoin(Measures.PointsDue, bo => bo.BranchOfficeId, cc => cc.Id1, (bo, join1) => new { bo = bo, join1 = join1 })
-                                .SelectMany(c => c.join1.DefaultIfEmpty(), (c, j1) => new { c = c, j1 = j1 })
-                                .GroupJoin(agruped, c => c.c.bo.FranchiseGroupId, tfg => tfg.FranchiseGroupId, (c, join2) => new { c = c, join2 = join2 })
+            return Dimensions.BranchOffice.GroupJoin(Measures.PointsDue, bo => bo.BranchOfficeId, cc => cc.Id1, (bo, join1) => new { bo, join1 })
+                                .SelectMany(c => c.join1.DefaultIfEmpty(), (c, j1) => new { c, j1 })
+                                .GroupJoin(franchiseGroupTotals, c => c.c.bo.FranchiseGroupId, tfg => tfg.FranchiseGroupId, (c, join2) => new { c, join2 })
                                 .SelectMany(c => c.join2.DefaultIfEmpty(), (c, j2) => new Compose.Report005Compose()
                                 {
                                     BranchOfficeId = c.c.c.bo.BranchOfficeId,
